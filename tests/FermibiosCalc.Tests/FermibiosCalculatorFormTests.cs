@@ -87,6 +87,12 @@ namespace FermibiosCalc.Tests
                 Pick(form, "GTX580");
                 Assert.Equal("1679", Box(form, "p15SettingsTextBox5"));
                 Assert.Equal("", Box(form, "p12SettingsTextBox6"));
+
+                // With the shader box empty, picking a card clears the boxes instead of failing.
+                Control<TextBox>(form, "shaderSpeedTextBox").Text = "";
+                Pick(form, "GTX470");
+                Assert.Equal("", Box(form, "p15SettingsTextBox5"));
+                Assert.Equal("", Box(form, "p12SettingsTextBox6"));
             }
         }
 

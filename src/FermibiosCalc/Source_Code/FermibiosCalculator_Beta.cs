@@ -30,6 +30,11 @@ namespace FermibiosCalculator_Beta
             p15SettingsTextBox6.Text = "";
             p12SettingsTextBox6.Text = "";
 
+            if (!double.TryParse(shaderSpeedTextBox.Text, out currentshaderclock))
+            {
+                return;
+            }
+
             if (selectFermiComboBox.SelectedItem == "GTS450")
             {
               fermi_Alternative_Frequency = 1.0504;
