@@ -22,7 +22,7 @@ namespace FermibiosCalculator_Beta
             double currentshaderclock;
             int fermi_Desired_Core_Frequency;
             double fermi_Alternative_Core_Frequency;
-            string fermi_Alternative_Core_Frequency_String;
+            string fermi_Desired_Core_Frequency_String;
 
             p15SettingsTextBox4.Text = "";
             p15SettingsTextBox5.Text = "";
@@ -43,9 +43,9 @@ namespace FermibiosCalculator_Beta
               currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
               fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
               p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-              fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-              p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-              p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+              fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+              p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+              p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
               p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -57,9 +57,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -71,9 +71,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
                 p12SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
@@ -86,8 +86,8 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency.ToString();
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
                 p12SettingsTextBox6.Text = memorySpeedTextBox.Text;
@@ -101,8 +101,8 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency.ToString();
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
                 p12SettingsTextBox6.Text = memorySpeedTextBox.Text;
@@ -116,8 +116,8 @@ namespace FermibiosCalculator_Beta
                  currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                  fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                  p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                 fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                 p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
+                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                 p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
                  p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency.ToString();
                  p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
                  p12SettingsTextBox6.Text = memorySpeedTextBox.Text;
@@ -131,8 +131,8 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency.ToString();
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
                 p12SettingsTextBox6.Text = memorySpeedTextBox.Text;
@@ -146,9 +146,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -160,9 +160,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 			
@@ -174,9 +174,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -188,9 +188,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -202,9 +202,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
 
@@ -216,9 +216,9 @@ namespace FermibiosCalculator_Beta
                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
-                fermi_Alternative_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
-                p15SettingsTextBox5.Text = fermi_Alternative_Core_Frequency_String;
-                p15SettingsTextBox12.Text = fermi_Alternative_Core_Frequency_String;
+                fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
+                p15SettingsTextBox5.Text = fermi_Desired_Core_Frequency_String;
+                p15SettingsTextBox12.Text = fermi_Desired_Core_Frequency_String;
                 p15SettingsTextBox6.Text = memorySpeedTextBox.Text;
             }
         }
