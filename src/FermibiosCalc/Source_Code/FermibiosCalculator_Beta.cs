@@ -18,7 +18,7 @@ namespace FermibiosCalculator_Beta
 
         private void selectFermiComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            double fermi_Alternative_Frequency;
+            double fermi_Clock_Factor;
             double currentshaderclock;
             int fermi_Desired_Core_Frequency;
             double fermi_Alternative_Core_Frequency;
@@ -37,10 +37,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTS450")
             {
-              fermi_Alternative_Frequency = 1.0504;
+              fermi_Clock_Factor = 1.0504;
               currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
               fermi_Alternative_Core_Frequency = currentshaderclock;
-              currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+              currentshaderclock = currentshaderclock * fermi_Clock_Factor;
               fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
               p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
               fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -51,10 +51,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX460SE")
             {
-                fermi_Alternative_Frequency = 1.0625;
+                fermi_Clock_Factor = 1.0625;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -65,10 +65,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX460")
             {
-                fermi_Alternative_Frequency = 1.06;
+                fermi_Clock_Factor = 1.06;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -80,10 +80,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX460AsusTop")
             {
-                fermi_Alternative_Frequency = 1.05032;
+                fermi_Clock_Factor = 1.05032;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -95,10 +95,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX465")
             {
-                fermi_Alternative_Frequency = 1.04691;
+                fermi_Clock_Factor = 1.04691;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -110,10 +110,10 @@ namespace FermibiosCalculator_Beta
 			
 			 if (selectFermiComboBox.SelectedItem == "GTX470")
              {
-                 fermi_Alternative_Frequency = 1.04691;
+                 fermi_Clock_Factor = 1.04691;
                  currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                  fermi_Alternative_Core_Frequency = currentshaderclock;
-                 currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                 currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                  fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                  p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                  fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -125,10 +125,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX480")
             {
-                fermi_Alternative_Frequency = 1.05067;
+                fermi_Clock_Factor = 1.05067;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -140,10 +140,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GT520")
             {
-                fermi_Alternative_Frequency = 1.05;
+                fermi_Clock_Factor = 1.05;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -154,10 +154,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX560")
             {
-                fermi_Alternative_Frequency = 1.05747;
+                fermi_Clock_Factor = 1.05747;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -168,10 +168,10 @@ namespace FermibiosCalculator_Beta
 			
 			if (selectFermiComboBox.SelectedItem == "GTX560ti")
             {
-                fermi_Alternative_Frequency = 1.06018;
+                fermi_Clock_Factor = 1.06018;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -182,10 +182,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX570")
             {
-                fermi_Alternative_Frequency = 1.05122;
+                fermi_Clock_Factor = 1.05122;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -196,10 +196,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX580")
             {
-                fermi_Alternative_Frequency = 1.04922;
+                fermi_Clock_Factor = 1.04922;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
@@ -210,10 +210,10 @@ namespace FermibiosCalculator_Beta
 
             if (selectFermiComboBox.SelectedItem == "GTX590")
             {
-                fermi_Alternative_Frequency = 1.04691;
+                fermi_Clock_Factor = 1.04691;
                 currentshaderclock = Convert.ToDouble(shaderSpeedTextBox.Text);
                 fermi_Alternative_Core_Frequency = currentshaderclock;
-                currentshaderclock = currentshaderclock * fermi_Alternative_Frequency;
+                currentshaderclock = currentshaderclock * fermi_Clock_Factor;
                 fermi_Desired_Core_Frequency = Convert.ToInt32(currentshaderclock);
                 p15SettingsTextBox4.Text = fermi_Alternative_Core_Frequency.ToString();
                 fermi_Desired_Core_Frequency_String = fermi_Desired_Core_Frequency.ToString();
