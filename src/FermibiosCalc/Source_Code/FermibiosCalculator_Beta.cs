@@ -235,12 +235,12 @@ namespace FermibiosCalculator_Beta
 
         private void fermiCalculatorCloseButton_MouseHover(object sender, EventArgs e)
         {
-            ToolTip fermiCabuttonTip = new ToolTip();
-            fermiCabuttonTip.AutoPopDelay = 5000;
-            fermiCabuttonTip.InitialDelay = 250;
-            fermiCabuttonTip.ReshowDelay = 500;
-            fermiCabuttonTip.ShowAlways = true;
-            fermiCabuttonTip.SetToolTip(this.fermiCalculatorCloseButton, "Close this App");
+            ToolTip closeButtonTip = new ToolTip();
+            closeButtonTip.AutoPopDelay = 5000;
+            closeButtonTip.InitialDelay = 250;
+            closeButtonTip.ReshowDelay = 500;
+            closeButtonTip.ShowAlways = true;
+            closeButtonTip.SetToolTip(this.fermiCalculatorCloseButton, "Close this App");
         }
 		
 		private void warningButton_MouseHover(object sender, EventArgs e)
